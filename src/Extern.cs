@@ -705,6 +705,24 @@ public sealed class _IFingerprintAuthEvents_SinkHelper : _IFingerprintAuthEvents
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4)]
 		public virtual extern void CancelClick();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_FeedbackTextChanged(_IFingerEnrollmentViewEvents_FeedbackTextChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_FeedbackTextChanged(_IFingerEnrollmentViewEvents_FeedbackTextChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ScanNumberChanged(_IFingerEnrollmentViewEvents_ScanNumberChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ScanNumberChanged(_IFingerEnrollmentViewEvents_ScanNumberChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ScanRangeChanged(_IFingerEnrollmentViewEvents_ScanRangeChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ScanRangeChanged(_IFingerEnrollmentViewEvents_ScanRangeChangedEventHandler handler);
 }
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -723,6 +741,24 @@ public sealed class _IFingerprintAuthEvents_SinkHelper : _IFingerprintAuthEvents
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		public virtual extern void CommitChanges();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_FingerScanned(_IFingerSelectionViewEvents_FingerScannedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_FingerScanned(_IFingerSelectionViewEvents_FingerScannedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EnrolledFingersChanged(_IFingerSelectionViewEvents_EnrolledFingersChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EnrolledFingersChanged(_IFingerSelectionViewEvents_EnrolledFingersChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsCommitEnabledChanged(_IFingerSelectionViewEvents_IsCommitEnabledChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsCommitEnabledChanged(_IFingerSelectionViewEvents_IsCommitEnabledChangedEventHandler handler);
 }
 	/// <summary>
 	/// The auth events declared here are wired through _IFingerprintAuthEvents_EventProvider and
@@ -742,6 +778,42 @@ public sealed class _IFingerprintAuthEvents_SinkHelper : _IFingerprintAuthEvents
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(6)]
 		public virtual extern void Deactivate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_UserNameChanged(_IFingerprintAuthEvents_UserNameChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_UserNameChanged(_IFingerprintAuthEvents_UserNameChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OperationHandleChanged(_IFingerprintAuthEvents_OperationHandleChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OperationHandleChanged(_IFingerprintAuthEvents_OperationHandleChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CurrentViewChanged(_IFingerprintAuthEvents_CurrentViewChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CurrentViewChanged(_IFingerprintAuthEvents_CurrentViewChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsReaderConnectedChanged(_IFingerprintAuthEvents_IsReaderConnectedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsReaderConnectedChanged(_IFingerprintAuthEvents_IsReaderConnectedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AuthenticationFailed(_IFingerprintAuthEvents_AuthenticationFailedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AuthenticationFailed(_IFingerprintAuthEvents_AuthenticationFailedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AuthenticationSucceeded(_IFingerprintAuthEvents_AuthenticationSucceededEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AuthenticationSucceeded(_IFingerprintAuthEvents_AuthenticationSucceededEventHandler handler);
 }
 	/// <summary>
 	/// This class and FingerprintEnrollmentLiteClass share IFingerprintEnrollment and the same
@@ -761,6 +833,30 @@ public sealed class _IFingerprintAuthEvents_SinkHelper : _IFingerprintAuthEvents
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		public virtual extern void Deactivate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EnrolledFingerCountChanged(_IFingerprintEnrollmentEvents_EnrolledFingerCountChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EnrolledFingerCountChanged(_IFingerprintEnrollmentEvents_EnrolledFingerCountChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CurrentViewChanged(_IFingerprintEnrollmentEvents_CurrentViewChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CurrentViewChanged(_IFingerprintEnrollmentEvents_CurrentViewChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsDirtyChanged(_IFingerprintEnrollmentEvents_IsDirtyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsDirtyChanged(_IFingerprintEnrollmentEvents_IsDirtyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsReaderConnectedChanged(_IFingerprintEnrollmentEvents_IsReaderConnectedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsReaderConnectedChanged(_IFingerprintEnrollmentEvents_IsReaderConnectedChangedEventHandler handler);
 }
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -776,6 +872,30 @@ public sealed class _IFingerprintAuthEvents_SinkHelper : _IFingerprintAuthEvents
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		public virtual extern void Deactivate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EnrolledFingerCountChanged(_IFingerprintEnrollmentEvents_EnrolledFingerCountChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EnrolledFingerCountChanged(_IFingerprintEnrollmentEvents_EnrolledFingerCountChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CurrentViewChanged(_IFingerprintEnrollmentEvents_CurrentViewChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CurrentViewChanged(_IFingerprintEnrollmentEvents_CurrentViewChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsDirtyChanged(_IFingerprintEnrollmentEvents_IsDirtyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsDirtyChanged(_IFingerprintEnrollmentEvents_IsDirtyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsReaderConnectedChanged(_IFingerprintEnrollmentEvents_IsReaderConnectedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsReaderConnectedChanged(_IFingerprintEnrollmentEvents_IsReaderConnectedChangedEventHandler handler);
 }
 	/// <summary>
 	/// The preferences events are wired through _IFingerprintPreferencesEvents_EventProvider.
@@ -790,6 +910,18 @@ public sealed class _IFingerprintAuthEvents_SinkHelper : _IFingerprintAuthEvents
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		public virtual extern void RestoreDefaults();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EnableSoundFeedbackChanged(_IFingerprintPreferencesEvents_EnableSoundFeedbackChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EnableSoundFeedbackChanged(_IFingerprintPreferencesEvents_EnableSoundFeedbackChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EnableQualityFeedbackChanged(_IFingerprintPreferencesEvents_EnableQualityFeedbackChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EnableQualityFeedbackChanged(_IFingerprintPreferencesEvents_EnableQualityFeedbackChangedEventHandler handler);
 }
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -805,6 +937,60 @@ public sealed class _IFingerprintAuthEvents_SinkHelper : _IFingerprintAuthEvents
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		public virtual extern void RestoreDefaults();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MinNumberOfFingerprintsChanged(_IFingerprintSettingsEvents_MinNumberOfFingerprintsChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MinNumberOfFingerprintsChanged(_IFingerprintSettingsEvents_MinNumberOfFingerprintsChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MaxNumberOfFingerprintsChanged(_IFingerprintSettingsEvents_MaxNumberOfFingerprintsChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MaxNumberOfFingerprintsChanged(_IFingerprintSettingsEvents_MaxNumberOfFingerprintsChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_FalseAcceptRateLevelChanged(_IFingerprintSettingsEvents_FalseAcceptRateLevelChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_FalseAcceptRateLevelChanged(_IFingerprintSettingsEvents_FalseAcceptRateLevelChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsLEDFeedbackSupportedChanged(_IFingerprintSettingsEvents_IsLEDFeedbackSupportedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsLEDFeedbackSupportedChanged(_IFingerprintSettingsEvents_IsLEDFeedbackSupportedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EnableLEDFeedbackChanged(_IFingerprintSettingsEvents_EnableLEDFeedbackChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EnableLEDFeedbackChanged(_IFingerprintSettingsEvents_EnableLEDFeedbackChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsPowerManagementSupportedChanged(_IFingerprintSettingsEvents_IsPowerManagementSupportedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsPowerManagementSupportedChanged(_IFingerprintSettingsEvents_IsPowerManagementSupportedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_PowerManagementLevelChanged(_IFingerprintSettingsEvents_PowerManagementLevelChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_PowerManagementLevelChanged(_IFingerprintSettingsEvents_PowerManagementLevelChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsReaderCleanupSupportedChanged(_IFingerprintSettingsEvents_IsReaderCleanupSupportedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsReaderCleanupSupportedChanged(_IFingerprintSettingsEvents_IsReaderCleanupSupportedChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsReaderCleanupRequiredChanged(_IFingerprintSettingsEvents_IsReaderCleanupRequiredChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsReaderCleanupRequiredChanged(_IFingerprintSettingsEvents_IsReaderCleanupRequiredChangedEventHandler handler);
 }
 	/// <summary>
 	/// A dual interface that can be called through the vtable or through IDispatch, so member order

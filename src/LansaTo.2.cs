@@ -213,6 +213,38 @@ namespace LansaTo
         [System.Runtime.InteropServices.DispId(12)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual void DeleteAllFingers();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_FingerNumberChanged(_ILiteEnrollmentViewEvents_FingerNumberChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_FingerNumberChanged(_ILiteEnrollmentViewEvents_FingerNumberChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_FingerRangeChanged(_ILiteEnrollmentViewEvents_FingerRangeChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_FingerRangeChanged(_ILiteEnrollmentViewEvents_FingerRangeChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_FeedbackTextChanged(_ILiteEnrollmentViewEvents_FeedbackTextChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_FeedbackTextChanged(_ILiteEnrollmentViewEvents_FeedbackTextChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_ScanNumberChanged(_ILiteEnrollmentViewEvents_ScanNumberChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_ScanNumberChanged(_ILiteEnrollmentViewEvents_ScanNumberChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_ScanRangeChanged(_ILiteEnrollmentViewEvents_ScanRangeChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_ScanRangeChanged(_ILiteEnrollmentViewEvents_ScanRangeChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_IsCommitEnabledChanged(_ILiteEnrollmentViewEvents_IsCommitEnabledChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_IsCommitEnabledChanged(_ILiteEnrollmentViewEvents_IsCommitEnabledChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_IsAddEnabledChanged(_ILiteEnrollmentViewEvents_IsAddEnabledChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_IsAddEnabledChanged(_ILiteEnrollmentViewEvents_IsAddEnabledChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void add_IsDeleteEnabledChanged(_ILiteEnrollmentViewEvents_IsDeleteEnabledChangedEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual void remove_IsDeleteEnabledChanged(_ILiteEnrollmentViewEvents_IsDeleteEnabledChangedEventHandler handler);
     }
 
     /// <summary>
