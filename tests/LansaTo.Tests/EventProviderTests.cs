@@ -70,48 +70,55 @@ namespace LansaTo.Tests
         [Theory, MemberData(nameof(AllProviders))]
         public void SameHandlerAddedTwiceRunsTwiceAndNeedsTwoRemoves(Type eventInterface)
         {
-            Events events = new Events(eventInterface);
-            string name = events.Names[0], other = events.Names[1];
-            Counter counter = new Counter();
-            Delegate handler = events.Handler(name, counter);
-            events.Add(other, events.Handler(other, new Counter()));
-            events.Add(name, handler);
-            events.Add(name, handler);
-            events.Raise(name);
-            Assert.Equal(2, counter.Calls);
-            events.Remove(name, handler);
-            events.Raise(name);
-            Assert.Equal(3, counter.Calls);
-            events.Remove(name, handler);
-            events.Raise(name);
-            Assert.Equal(3, counter.Calls);
+            foreach (string name in new Events(eventInterface).Names)
+            {
+                Events events = new Events(eventInterface);
+                string other = events.Names.First(n => n != name);
+                Counter counter = new Counter();
+                Delegate handler = events.Handler(name, counter);
+                events.Add(other, events.Handler(other, new Counter()));
+                events.Add(name, handler);
+                events.Add(name, handler);
+                events.Raise(name);
+                Assert.Equal(2, counter.Calls);
+                events.Remove(name, handler);
+                events.Raise(name);
+                Assert.Equal(3, counter.Calls);
+                events.Remove(name, handler);
+                events.Raise(name);
+                Assert.Equal(3, counter.Calls);
+            }
         }
 
         [Theory, MemberData(nameof(AllProviders))]
         public void RemovingAHandlerNeverAddedChangesNothing(Type eventInterface)
         {
-            Events events = new Events(eventInterface);
-            string name = events.Names[0];
-            events.Remove(name, events.Handler(name, new Counter()));
-            Counter counter = new Counter();
-            events.Add(name, events.Handler(name, counter));
-            events.Remove(name, events.Handler(name, new Counter()));
-            events.Raise(name);
-            Assert.Equal(1, counter.Calls);
+            foreach (string name in new Events(eventInterface).Names)
+            {
+                Events events = new Events(eventInterface);
+                events.Remove(name, events.Handler(name, new Counter()));
+                Counter counter = new Counter();
+                events.Add(name, events.Handler(name, counter));
+                events.Remove(name, events.Handler(name, new Counter()));
+                events.Raise(name);
+                Assert.Equal(1, counter.Calls);
+            }
         }
 
         [Theory, MemberData(nameof(AllProviders))]
         public void LastRemoveUnadvisesItsSinkBeforeReleasingTheConnectionPoint(Type eventInterface)
         {
-            Events events = new Events(eventInterface);
-            string name = events.Names[0];
-            Counter counter = new Counter();
-            Delegate handler = events.Handler(name, counter);
-            events.Add(name, handler);
-            // There is no COM here, so the release throws; the library does not catch it.
-            Assert.Throws<PlatformNotSupportedException>(() => events.Remove(name, handler));
-            events.Raise(name);
-            Assert.Equal(0, counter.Calls);
+            foreach (string name in new Events(eventInterface).Names)
+            {
+                Events events = new Events(eventInterface);
+                Counter counter = new Counter();
+                Delegate handler = events.Handler(name, counter);
+                events.Add(name, handler);
+                // There is no COM here, so the release throws; the library does not catch it.
+                Assert.Throws<PlatformNotSupportedException>(() => events.Remove(name, handler));
+                events.Raise(name);
+                Assert.Equal(0, counter.Calls);
+            }
         }
 
         private sealed class Counter
