@@ -186,8 +186,8 @@ namespace LansaTo {
         private ArrayList m_aEventSinkHelpers;
 
         /// <summary>
-        /// Looked up lazily on the first add and released when the last sink is removed. A null
-        /// value tells add_ to run Init again.
+        /// Looked up lazily on the first add and released when the last sink is removed or at
+        /// Dispose. A null value tells add_ to run Init again.
         /// </summary>
         private IConnectionPoint m_ConnectionPoint;
 
@@ -678,10 +678,21 @@ namespace LansaTo {
         }
 
         /// <summary>
-        /// This only suppresses finalization. Advised connections end solely through the remove_
-        /// methods.
+        /// Unadvises every sink still listed and releases the connection point, letting no
+        /// exception out, then suppresses finalization.
         /// </summary>
         public void Dispose() {
+            lock (this) {
+                try {
+                    if ((this.m_ConnectionPoint != null)) {
+                        foreach (LansaTo._IFingerprintSettingsEvents_SinkHelper tmpSink in this.m_aEventSinkHelpers) {
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                } catch (System.Exception) {
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

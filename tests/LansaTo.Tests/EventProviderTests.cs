@@ -11,7 +11,7 @@ namespace LansaTo.Tests
 {
     public class EventProviderTests
     {
-        private static readonly Type[] PartialEventInterfaces =
+        public static readonly TheoryData<Type> AllProviders = new TheoryData<Type>
         {
             typeof(_IFingerEnrollmentViewEvents_Event),
             typeof(_IFingerSelectionViewEvents_Event),
@@ -20,12 +20,8 @@ namespace LansaTo.Tests
             typeof(_IFingerprintEnrollmentEvents_Event),
             typeof(_IFingerprintPreferencesEvents_Event),
             typeof(_ILiteEnrollmentViewEvents_Event),
+            typeof(_IFingerprintSettingsEvents_Event),
         };
-
-        public static readonly TheoryData<Type> PartialProviders = new TheoryData<Type>(PartialEventInterfaces);
-
-        public static readonly TheoryData<Type> AllProviders =
-            new TheoryData<Type>(PartialEventInterfaces.Append(typeof(_IFingerprintSettingsEvents_Event)));
 
         [Theory, MemberData(nameof(AllProviders))]
         public void EachAddedHandlerRunsOnlyForItsOwnDispId(Type eventInterface)
@@ -54,7 +50,7 @@ namespace LansaTo.Tests
             }
         }
 
-        [Theory, MemberData(nameof(PartialProviders))]
+        [Theory, MemberData(nameof(AllProviders))]
         public void DisposeUnadvisesEverySinkStillAdvised(Type eventInterface)
         {
             Events events = new Events(eventInterface);
