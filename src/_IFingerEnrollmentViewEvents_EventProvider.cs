@@ -48,7 +48,7 @@ namespace LansaTo {
             array[15] = 0x89;
             guid = new Guid(array);
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pcp);
-            this.m_ConnectionPoint = (IConnectionPoint)pcp;
+            this.m_ConnectionPoint = pcp;
             // A fresh list. Nothing is carried over from a released connection.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -61,18 +61,18 @@ namespace LansaTo {
             // The lock keeps Init, Advise and the list update together against concurrent adds and
             // removes.
             lock (this) {
-                object obj;
-                int num;
+                _IFingerEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _IFingerEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_FeedbackTextChangedDelegate = handler;
+                sink = new _IFingerEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_FeedbackTextChangedDelegate = handler;
                 // The helper joins the list only after Advise succeeded and its cookie is stored,
                 // so every listed helper can be unadvised.
-                this.m_aEventSinkHelpers.Add(obj);
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -82,25 +82,25 @@ namespace LansaTo {
         /// </summary>
         public void remove_FeedbackTextChanged(_IFingerEnrollmentViewEvents_FeedbackTextChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _IFingerEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
                     // The count taken before removal. It includes sinks registered for the other
                     // event kinds.
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_IFingerEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                            sink = (_IFingerEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                             // Delegate Equals compares target and method, so a new delegate built
                             // from the same method also matches.
-                            if (((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_FeedbackTextChangedDelegate != null && (((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_FeedbackTextChangedDelegate.Equals(handler))) {
+                            if (sink.m_FeedbackTextChangedDelegate != null && sink.m_FeedbackTextChangedDelegate.Equals(handler)) {
                                 // The method returns right after RemoveAt, so the loop never
                                 // indexes the shortened list.
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 // Other sinks still use the connection point, so it is kept.
-                                if (num > 1)
+                                if (count > 1)
                                     return;
                                 // With the last sink gone, the COM reference is released now
                                 // rather than at collection. Clearing both fields makes the next
@@ -110,9 +110,9 @@ namespace LansaTo {
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -123,16 +123,16 @@ namespace LansaTo {
         /// </summary>
         public void add_ScanNumberChanged(_IFingerEnrollmentViewEvents_ScanNumberChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _IFingerEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _IFingerEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_ScanNumberChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _IFingerEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_ScanNumberChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -141,27 +141,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_ScanNumberChanged(_IFingerEnrollmentViewEvents_ScanNumberChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _IFingerEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_IFingerEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_ScanNumberChangedDelegate != null && (((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_ScanNumberChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_IFingerEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_ScanNumberChangedDelegate != null && sink.m_ScanNumberChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -172,16 +172,16 @@ namespace LansaTo {
         /// </summary>
         public void add_ScanRangeChanged(_IFingerEnrollmentViewEvents_ScanRangeChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _IFingerEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _IFingerEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_ScanRangeChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _IFingerEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_ScanRangeChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -190,27 +190,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_ScanRangeChanged(_IFingerEnrollmentViewEvents_ScanRangeChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _IFingerEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_IFingerEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_ScanRangeChangedDelegate != null && (((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_ScanRangeChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_IFingerEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_IFingerEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_ScanRangeChangedDelegate != null && sink.m_ScanRangeChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }

@@ -50,7 +50,7 @@ namespace LansaTo {
             array[15] = 0x10;
             guid = new Guid(array);
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pcp);
-            this.m_ConnectionPoint = (IConnectionPoint)pcp;
+            this.m_ConnectionPoint = pcp;
             // A fresh list. Nothing is kept from a connection released earlier.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -62,20 +62,20 @@ namespace LansaTo {
             // The lock keeps Init, Advise and the list update together, so a concurrent remove
             // cannot release the connection point midway.
             lock (this) {
-                _ILiteEnrollmentViewEvents_SinkHelper _ILiteEnrollmentViewEvents_SinkHelper;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _ILiteEnrollmentViewEvents_SinkHelper = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
                 // If Advise throws, the helper never enters the list, so no remove tries to
                 // unadvise it.
-                this.m_ConnectionPoint.Advise(_ILiteEnrollmentViewEvents_SinkHelper, out num);
+                this.m_ConnectionPoint.Advise(sink, out cookie);
                 // The cookie is stored before the helper is listed, so a later remove always has
                 // the value Unadvise needs.
-                _ILiteEnrollmentViewEvents_SinkHelper.m_dwCookie = num;
-                _ILiteEnrollmentViewEvents_SinkHelper.m_FingerNumberChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_ILiteEnrollmentViewEvents_SinkHelper);
+                sink.m_dwCookie = cookie;
+                sink.m_FingerNumberChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -85,26 +85,26 @@ namespace LansaTo {
         /// </summary>
         public void remove_FingerNumberChanged(_ILiteEnrollmentViewEvents_FingerNumberChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
                     // The count before removal, covering sinks of every kind. Example: with three
-                    // sinks, removing one sees num = 3 > 1, and the connection point stays open.
-                    // Removing the last sees num = 1, and the connection point is released.
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    // sinks, removing one sees count = 3 > 1, and the connection point stays open.
+                    // Removing the last sees count = 1, and the connection point is released.
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                             // Delegate Equals compares target and method, so a separately built
                             // delegate for the same method still matches.
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FingerNumberChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FingerNumberChangedDelegate.Equals(handler))) {
+                            if (sink.m_FingerNumberChangedDelegate != null && sink.m_FingerNumberChangedDelegate.Equals(handler)) {
                                 // Removal comes first, and the method returns right after, so the
                                 // loop never reads the shortened list.
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 // Other sinks still receive events through this connection point.
-                                if (num > 1)
+                                if (count > 1)
                                     return;
                                 // With the last sink gone, the COM reference is released now
                                 // rather than at collection. Nulling both fields makes the next
@@ -114,9 +114,9 @@ namespace LansaTo {
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -127,16 +127,16 @@ namespace LansaTo {
         /// </summary>
         public void add_FingerRangeChanged(_ILiteEnrollmentViewEvents_FingerRangeChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FingerRangeChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_FingerRangeChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -146,27 +146,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_FingerRangeChanged(_ILiteEnrollmentViewEvents_FingerRangeChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FingerRangeChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FingerRangeChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_FingerRangeChangedDelegate != null && sink.m_FingerRangeChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -177,16 +177,16 @@ namespace LansaTo {
         /// </summary>
         public void add_FeedbackTextChanged(_ILiteEnrollmentViewEvents_FeedbackTextChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FeedbackTextChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_FeedbackTextChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -196,27 +196,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_FeedbackTextChanged(_ILiteEnrollmentViewEvents_FeedbackTextChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FeedbackTextChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_FeedbackTextChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_FeedbackTextChangedDelegate != null && sink.m_FeedbackTextChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -227,16 +227,16 @@ namespace LansaTo {
         /// </summary>
         public void add_ScanNumberChanged(_ILiteEnrollmentViewEvents_ScanNumberChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_ScanNumberChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_ScanNumberChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -246,27 +246,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_ScanNumberChanged(_ILiteEnrollmentViewEvents_ScanNumberChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_ScanNumberChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_ScanNumberChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_ScanNumberChangedDelegate != null && sink.m_ScanNumberChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -277,16 +277,16 @@ namespace LansaTo {
         /// </summary>
         public void add_ScanRangeChanged(_ILiteEnrollmentViewEvents_ScanRangeChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_ScanRangeChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_ScanRangeChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -296,27 +296,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_ScanRangeChanged(_ILiteEnrollmentViewEvents_ScanRangeChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_ScanRangeChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_ScanRangeChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_ScanRangeChangedDelegate != null && sink.m_ScanRangeChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -327,16 +327,16 @@ namespace LansaTo {
         /// </summary>
         public void add_IsCommitEnabledChanged(_ILiteEnrollmentViewEvents_IsCommitEnabledChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsCommitEnabledChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_IsCommitEnabledChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -346,27 +346,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_IsCommitEnabledChanged(_ILiteEnrollmentViewEvents_IsCommitEnabledChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsCommitEnabledChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsCommitEnabledChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_IsCommitEnabledChangedDelegate != null && sink.m_IsCommitEnabledChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -377,16 +377,16 @@ namespace LansaTo {
         /// </summary>
         public void add_IsAddEnabledChanged(_ILiteEnrollmentViewEvents_IsAddEnabledChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsAddEnabledChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_IsAddEnabledChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -396,27 +396,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_IsAddEnabledChanged(_ILiteEnrollmentViewEvents_IsAddEnabledChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsAddEnabledChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsAddEnabledChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_IsAddEnabledChangedDelegate != null && sink.m_IsAddEnabledChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
@@ -427,16 +427,16 @@ namespace LansaTo {
         /// </summary>
         public void add_IsDeleteEnabledChanged(_ILiteEnrollmentViewEvents_IsDeleteEnabledChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                obj = new _ILiteEnrollmentViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(obj, out num);
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie = num;
-                ((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsDeleteEnabledChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj);
+                sink = new _ILiteEnrollmentViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_IsDeleteEnabledChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
 
@@ -446,27 +446,27 @@ namespace LansaTo {
         /// </summary>
         public void remove_IsDeleteEnabledChanged(_ILiteEnrollmentViewEvents_IsDeleteEnabledChangedEventHandler handler) {
             lock (this) {
-                object obj;
-                int num, num2;
+                _ILiteEnrollmentViewEvents_SinkHelper sink;
+                int count, index;
                 if (this.m_aEventSinkHelpers != null) {
-                    num = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (0 < num) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count) {
                         do {
-                            obj = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-                            if (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsDeleteEnabledChangedDelegate != null && (((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_IsDeleteEnabledChangedDelegate.Equals(handler))) {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
-                                this.m_ConnectionPoint.Unadvise(((_ILiteEnrollmentViewEvents_SinkHelper)obj).m_dwCookie);
-                                if (num > 1)
+                            sink = (_ILiteEnrollmentViewEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sink.m_IsDeleteEnabledChangedDelegate != null && sink.m_IsDeleteEnabledChangedDelegate.Equals(handler)) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                if (count > 1)
                                     return;
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 return;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < num);
+                        while (index < count);
                     }
                 }
             }
