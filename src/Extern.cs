@@ -56,7 +56,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintPreferencesEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_EnableSoundFeedbackChangedDelegate != null && sink.m_EnableSoundFeedbackChangedDelegate.Equals(handler) != false)
+						if (sink.m_EnableSoundFeedbackChangedDelegate != null && sink.m_EnableSoundFeedbackChangedDelegate.Equals(handler))
 						{
 							// Only the first sink whose delegate of this kind equals the handler
 							// is removed and unadvised. A handler added twice needs two removes,
@@ -125,7 +125,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintPreferencesEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_EnableQualityFeedbackChangedDelegate != null && sink.m_EnableQualityFeedbackChangedDelegate.Equals(handler) != false)
+						if (sink.m_EnableQualityFeedbackChangedDelegate != null && sink.m_EnableQualityFeedbackChangedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -157,10 +157,10 @@ sink.m_dwCookie = cookie;
 			IConnectionPoint pPoint = null;
 		
 			// The IID of the source interface whose connection point is requested.
-			Guid temp = new Guid(new byte[]{(byte)0x79, (byte)0x3b, (byte)0x7b, (byte)0x2b, (byte)0x71, (byte)0x7a, (byte)0xba, (byte)0x41, (byte)0xb2, (byte)0x05, (byte)0x61, (byte)0xed, (byte)0xb6, (byte)0x63, (byte)0xd4, (byte)0x4d});
+			Guid iid = new Guid(new byte[]{0x79, 0x3b, 0x7b, 0x2b, 0x71, 0x7a, 0xba, 0x41, 0xb2, 0x05, 0x61, 0xed, 0xb6, 0x63, 0xd4, 0x4d});
 			IConnectionPointContainer pContainer = (IConnectionPointContainer )m_wkConnectionPointContainer.Target;
-			pContainer.FindConnectionPoint(ref temp , out	pPoint);
-			m_ConnectionPoint = (IConnectionPoint )pPoint;
+			pContainer.FindConnectionPoint(ref iid , out	pPoint);
+			m_ConnectionPoint = pPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 
 		}
@@ -176,7 +176,7 @@ sink.m_dwCookie = cookie;
 		/// </summary>
 		public _IFingerprintPreferencesEvents_EventProvider(object container)
 		{
-			m_wkConnectionPointContainer = new WeakReference((object )(IConnectionPointContainer)container,false);
+			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container,false);
 
 		}
 		/// <summary>
@@ -235,7 +235,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintAuthEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_UserNameChangedDelegate != null && sink.m_UserNameChangedDelegate.Equals(handler) != false)
+						if (sink.m_UserNameChangedDelegate != null && sink.m_UserNameChangedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -296,7 +296,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintAuthEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_OperationHandleChangedDelegate != null && sink.m_OperationHandleChangedDelegate.Equals(handler) != false)
+						if (sink.m_OperationHandleChangedDelegate != null && sink.m_OperationHandleChangedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -357,7 +357,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintAuthEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_CurrentViewChangedDelegate != null && sink.m_CurrentViewChangedDelegate.Equals(handler) != false)
+						if (sink.m_CurrentViewChangedDelegate != null && sink.m_CurrentViewChangedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -418,7 +418,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintAuthEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_IsReaderConnectedChangedDelegate != null && sink.m_IsReaderConnectedChangedDelegate.Equals(handler) != false)
+						if (sink.m_IsReaderConnectedChangedDelegate != null && sink.m_IsReaderConnectedChangedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -479,7 +479,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintAuthEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_AuthenticationFailedDelegate != null && sink.m_AuthenticationFailedDelegate.Equals(handler) != false)
+						if (sink.m_AuthenticationFailedDelegate != null && sink.m_AuthenticationFailedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -540,7 +540,7 @@ sink.m_dwCookie = cookie;
 					for(i = 0; i < len; i++)
 					{
 						sink = (_IFingerprintAuthEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sink.m_AuthenticationSucceededDelegate != null && sink.m_AuthenticationSucceededDelegate.Equals(handler) != false)
+						if (sink.m_AuthenticationSucceededDelegate != null && sink.m_AuthenticationSucceededDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -571,10 +571,10 @@ sink.m_dwCookie = cookie;
 		{
 			IConnectionPoint pPoint = null;
 		
-			Guid temp = new Guid(new byte[]{(byte)0xf1, (byte)0x33, (byte)0x3d, (byte)0xd9, (byte)0x7b, (byte)0x96, (byte)0x46, (byte)0x48, (byte)0x88, (byte)0xd5, (byte)0xb9, (byte)0xeb, (byte)0x4d, (byte)0xb0, (byte)0x95, (byte)0xe1});
+			Guid iid = new Guid(new byte[]{0xf1, 0x33, 0x3d, 0xd9, 0x7b, 0x96, 0x46, 0x48, 0x88, 0xd5, 0xb9, 0xeb, 0x4d, 0xb0, 0x95, 0xe1});
 			IConnectionPointContainer pContainer = (IConnectionPointContainer )m_wkConnectionPointContainer.Target;
-			pContainer.FindConnectionPoint(ref temp , out	pPoint);
-			m_ConnectionPoint = (IConnectionPoint )pPoint;
+			pContainer.FindConnectionPoint(ref iid , out	pPoint);
+			m_ConnectionPoint = pPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 
 		}
@@ -583,7 +583,7 @@ sink.m_dwCookie = cookie;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		public _IFingerprintAuthEvents_EventProvider(object container)
 		{
-			m_wkConnectionPointContainer = new WeakReference((object )(IConnectionPointContainer)container,false);
+			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container,false);
 
 		}
 		public void Dispose()
