@@ -102,7 +102,7 @@ namespace LansaTo
 			Guid tmpIID =  new Guid(new byte[] { 0x78, 0xCB, 0x76, 0xCD, 0x90, 0xC4, 0x25, 0x42, 0x93, 0x4F, 0x3E, 0xA7, 0x16, 
 				0xC2, 0xB2, 0x2F });
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 			#endregion
@@ -114,7 +114,7 @@ namespace LansaTo
 		public void add_EnrolledFingerCountChanged(_IFingerprintEnrollmentEvents_EnrolledFingerCountChangedEventHandler h)
 		{
 			_IFingerprintEnrollmentEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				// The lock on this instance is held across every add and remove so the list and
@@ -177,7 +177,7 @@ namespace LansaTo
 							// and the connection point stays. With 1, the list empties and the
 							// connection point is released. Nulling both fields makes the next add
 							// run Init again.
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -200,7 +200,7 @@ namespace LansaTo
 		public void add_CurrentViewChanged(_IFingerprintEnrollmentEvents_CurrentViewChangedEventHandler h)
 		{
 			_IFingerprintEnrollmentEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -240,7 +240,7 @@ namespace LansaTo
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
 							// True only when the removed sink was the last one; the connection
 							// point is then released and the next add runs Init again.
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -263,7 +263,7 @@ namespace LansaTo
 		public void add_IsDirtyChanged(_IFingerprintEnrollmentEvents_IsDirtyChangedEventHandler h)
 		{
 			_IFingerprintEnrollmentEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -302,7 +302,7 @@ namespace LansaTo
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
 							// Releases the connection point only when the count before removal was
 							// 1.
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -325,7 +325,7 @@ namespace LansaTo
 		public void add_IsReaderConnectedChanged(_IFingerprintEnrollmentEvents_IsReaderConnectedChangedEventHandler h)
 		{
 			_IFingerprintEnrollmentEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -365,7 +365,7 @@ namespace LansaTo
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
 							// A count of 1 before removal means the list is now empty, so both
 							// fields are reset and the next add re-creates them.
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -490,7 +490,7 @@ namespace LansaTo
 			Guid tmpIID =  new Guid(new byte[] { 0xA9, 0x2B, 0x1D, 0xDE, 0x3B, 0x82, 0x13, 0x41, 0x97, 0xC1, 0xD4, 0x8F, 0x98, 
 				0x60, 0xF7, 0xE5 });
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 			#endregion
@@ -502,7 +502,7 @@ namespace LansaTo
 		public void add_FeedbackTextChanged(_IFingerprintAuthenticationViewEvents_FeedbackTextChangedEventHandler h)
 		{
 			_IFingerprintAuthenticationViewEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				// Guards the list and connection point against concurrent add and remove; Exit
@@ -546,7 +546,7 @@ namespace LansaTo
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
 							// nbEventSink counts the sink just removed, so this holds only when it
 							// was the last one.
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -569,7 +569,7 @@ namespace LansaTo
 		public void add_FeedbackIconChanged(_IFingerprintAuthenticationViewEvents_FeedbackIconChangedEventHandler h)
 		{
 			_IFingerprintAuthenticationViewEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -605,7 +605,7 @@ namespace LansaTo
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -628,7 +628,7 @@ namespace LansaTo
 		public void add_MultipleReadersChanged(_IFingerprintAuthenticationViewEvents_MultipleReadersChangedEventHandler h)
 		{
 			_IFingerprintAuthenticationViewEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -664,7 +664,7 @@ namespace LansaTo
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -787,7 +787,7 @@ namespace LansaTo
 			Guid tmpIID =  new Guid(new byte[] { 0xAB, 0x84, 0x39, 0x63, 0x4F, 0x22, 0x0F, 0x41, 0xBD, 0x5F, 0x04, 0xA2, 0x88, 
 				0xB3, 0x66, 0x4A });
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 			#endregion
@@ -799,7 +799,7 @@ namespace LansaTo
 		public void add_FingerScanned(_IFingerSelectionViewEvents_FingerScannedEventHandler h)
 		{
 			_IFingerSelectionViewEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				// Guards the list and connection point against concurrent add and remove; Exit
@@ -843,7 +843,7 @@ namespace LansaTo
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
 							// nbEventSink counts the sink just removed, so this holds only when it
 							// was the last one; both fields are reset and the next add runs Init.
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -866,7 +866,7 @@ namespace LansaTo
 		public void add_EnrolledFingersChanged(_IFingerSelectionViewEvents_EnrolledFingersChangedEventHandler h)
 		{
 			_IFingerSelectionViewEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -902,7 +902,7 @@ namespace LansaTo
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -925,7 +925,7 @@ namespace LansaTo
 		public void add_IsCommitEnabledChanged(_IFingerSelectionViewEvents_IsCommitEnabledChangedEventHandler h)
 		{
 			_IFingerSelectionViewEvents_SinkHelper tmpSink = null;
-			System.Int32 dwCookie = new System.Int32();
+			int dwCookie = 0;
 			bool lockTaken = false;
 			try{
 				System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -961,7 +961,7 @@ namespace LansaTo
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-							if( nbEventSink > 1 == false){
+							if( nbEventSink <= 1){
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
