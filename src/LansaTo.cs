@@ -217,7 +217,7 @@ namespace LansaTo {
                         189,
                         168});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A new list replaces any earlier one, since Init only runs after the previous list
             // was dropped along with its connection point.
             this.m_aEventSinkHelpers = new ArrayList();
